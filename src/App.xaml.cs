@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace talrevan
+{
+    public partial class App : Application
+    {
+    }
+}
