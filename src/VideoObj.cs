@@ -4,7 +4,7 @@ using System.ComponentModel;
 namespace talrevan
 {
    #region 視訊物件
-    public class VideoObj : System.ComponentModel.INotifyPropertyChanged
+    public class VideoObj : INotifyPropertyChanged
     {
         #region 屬性變更通知
         public event PropertyChangedEventHandler PropertyChanged;
