@@ -85,7 +85,7 @@ namespace talrevan
         {
             get
             {
-                return (_isnotsended == true) ? 
+                return _isnotsended ? 
                     System.Windows.Visibility.Visible : 
                     System.Windows.Visibility.Hidden;
             }
